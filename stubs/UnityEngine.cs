@@ -23,10 +23,18 @@ public struct Vector3 {
 	public static Vector3 one = new() { x = 1, y = 1, z = 1 };
 }
 
-public class Light { public float intensity; }
-public static class Time { public static float time, deltaTime; }
+public class Light {
+	public float intensity;
+}
+
+public static class Time {
+	public static float time, deltaTime;
+}
 
 public static class Application {
 	public static bool isPlaying = true;
-	public static void Quit () { isPlaying = false; }
+
+	public static void Quit () {
+		isPlaying = false;
+	}
 }
